@@ -1,53 +1,45 @@
-// Plays the engine's part: builds a scene in code, holds keys and moves colliders, then prints what the scripts asked for.
+// The start: plays the engine's part for the scripts in src/.
 using System;
 using UnityEngine;
 
-void Hold(KeyCode key, Action update)
-{
-	Input.Held.Clear();
-	Input.Held.Add(key);
-	Application.LevelAsked = null;
-	update();
-	Console.WriteLine($"{update.Target.GetType().Name}, {key} held: scene asked {Application.LevelAsked ?? "none"}, quit asked {Application.QuitAsked}");
-}
-
 var world = new GameObject();
 var e = world.AddComponent<CambiaScenaE>();
-e.newScene = "Cucina";
 var f = world.AddComponent<CambiaScenaF>();
-f.newScene = "Salotto";
 var g = world.AddComponent<CambiaScenaG>();
-g.newScene = "Giardino";
 var x = world.AddComponent<CambiaScenaX>();
-x.newScene = "Cantina";
-Hold(KeyCode.E, e.Update);
-Hold(KeyCode.F, f.Update);
-Hold(KeyCode.G, g.Update);
-Hold(KeyCode.X, x.Update);
-Hold(KeyCode.F, e.Update);
-Hold(KeyCode.Escape, world.AddComponent<LoadFirstSceneOnEscape>().Update);
-Hold(KeyCode.Escape, world.AddComponent<exitgame>().Update);
-
-var player = new GameObject { tag = "Player" }.AddComponent<Collider>();
-var oggetto = new GameObject { tag = "Oggetto" }.AddComponent<Collider>();
+var first = world.AddComponent<LoadFirstSceneOnEscape>();
+var exit = world.AddComponent<exitgame>();
 var door = world.AddComponent<MoveScene>();
-door.newScene = "Soffitta";
-door.OnTriggerEnter(oggetto);
-Console.WriteLine($"Oggetto enters MoveScene: scene asked {Application.LevelAsked ?? "none"}");
-door.OnTriggerEnter(player);
-Console.WriteLine($"Player enters MoveScene: scene asked {Application.LevelAsked}");
-
+(e.newScene, f.newScene, g.newScene, x.newScene, door.newScene) = ("Cucina", "Salotto", "Giardino", "Cantina", "Soffitta");
 var box = new GameObject().AddComponent<DistruggiTrigger>();
-box.OnTriggerEnter(player);
-Console.WriteLine($"Player enters DistruggiTrigger: destroyed {box.gameObject.Destroyed}");
-box.OnTriggerEnter(oggetto);
-Console.WriteLine($"Oggetto enters DistruggiTrigger: destroyed {box.gameObject.Destroyed}");
+var sign = world.AddComponent<MostraTesto>();
+sign.Testo = new();
 
-var sign = new GameObject().AddComponent<MostraTesto>();
-sign.Testo = new GameObject();
+void Report(string what)
+{
+	Console.WriteLine($"{what}: scene {Application.LevelAsked ?? "none"}, quit {Application.QuitAsked}, DistruggiTrigger destroyed {box.gameObject.Destroyed}, Testo active {sign.Testo.activeSelf}");
+	Application.LevelAsked = null;
+}
+
 sign.Start();
-Console.WriteLine($"MostraTesto started: Testo active {sign.Testo.activeSelf}");
-sign.OnTriggerEnter(player);
-Console.WriteLine($"Player enters MostraTesto: Testo active {sign.Testo.activeSelf}");
-sign.OnTriggerExit(player);
-Console.WriteLine($"Player leaves MostraTesto: Testo active {sign.Testo.activeSelf}");
+Report("MostraTesto started");
+foreach (var other in new[] { new Collider { tag = "Player" }, new Collider { tag = "Oggetto" } })
+{
+	door.OnTriggerEnter(other);
+	box.OnTriggerEnter(other);
+	sign.OnTriggerEnter(other);
+	Report($"{other.tag} enters the triggers");
+	sign.OnTriggerExit(other);
+	Report($"{other.tag} leaves MostraTesto");
+}
+foreach (var key in Enum.GetValues<KeyCode>())
+{
+	Input.Held = key;
+	e.Update();
+	f.Update();
+	g.Update();
+	x.Update();
+	first.Update();
+	exit.Update();
+	Report($"{key} held");
+}

@@ -1,16 +1,13 @@
-// Stand-in for the Unity engine, which no registry serves: only what the scripts call.
-// It loads no scene and draws nothing; it records what it is asked, and its caller holds the keys.
-using System.Collections.Generic;
-
+// Stand-in for the Unity engine: what the scripts call, recording what they ask; it loads and draws nothing.
 namespace UnityEngine
 {
 	public enum KeyCode { E, F, G, X, Escape }
 
 	public static class Input
 	{
-		public static HashSet<KeyCode> Held = new HashSet<KeyCode>();
+		public static KeyCode? Held;
 
-		public static bool GetKey(KeyCode key) => Held.Contains(key);
+		public static bool GetKey(KeyCode key) => Held == key;
 	}
 
 	public static class Application
@@ -34,7 +31,6 @@ namespace UnityEngine
 
 	public class GameObject : Object
 	{
-		public string tag;
 		public bool activeSelf = true;
 
 		public void SetActive(bool value) => activeSelf = value;
@@ -45,8 +41,7 @@ namespace UnityEngine
 	public class Component : Object
 	{
 		public GameObject gameObject;
-
-		public string tag => gameObject.tag;
+		public string tag;
 
 		public bool CompareTag(string value) => tag == value;
 	}
